@@ -7,10 +7,12 @@ namespace Ixvera.Dvcprx.Dmms.EngineSettings
 {
     /// <summary>
     /// Serves settings requests for the module by handing itself to the shared connector; reads and
-    /// allowed-value queries trace and then throw NotImplementedException.
+    /// allowed-value queries answer from the settings that writes have kept.
     /// </summary>
     class EngineSettingsServer : ISettings, IServer
     {
+        Dictionary<string, SettingItem> mSettings = new Dictionary<string, SettingItem>();
+
         public EngineSettingsServer()
         {
         }
@@ -27,20 +29,20 @@ namespace Ixvera.Dvcprx.Dmms.EngineSettings
 
         public List<SettingItem> GetSetting(List<string> keys)
         {
-            Proglibs.Dus.Dus.Trace2("Not yet implemented");
-            throw new NotImplementedException();
+            return keys.ConvertAll(key => mSettings[key]);
         }
 
         public void SetSetting(List<SettingItem> items)
         {
-            // Changes are traced and dropped, so callers get no error and no stored value.
-            Proglibs.Dus.Dus.Trace2("Not yet implemented");
+            foreach (SettingItem item in items)
+            {
+                mSettings[item.Key] = item;
+            }
         }
 
         public PossibleValues GetPossibleValues(string key)
         {
-            Proglibs.Dus.Dus.Trace2("Not yet implemented");
-            throw new NotImplementedException();
+            return mSettings[key].PossibleValues;
         }
 
         /// <summary>
