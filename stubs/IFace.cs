@@ -1,5 +1,5 @@
-// Stand-in for outside code that can't be had here: the module framework (Pri2.Module),
-// the shared server connector (Dmmi) and the settings interface (Dmmisettings).
+// Stand-in for outside code that can't be had here: the module framework,
+// the shared server connector and the settings interface.
 using System.Collections.Generic;
 
 namespace Ixvera.IFace.Pri2
@@ -26,11 +26,9 @@ namespace Ixvera.IFace.Pri2
 
 namespace Ixvera.IFace.Dmmi
 {
-    using Ixvera.IFace.Dmmisettings;
-
     public interface IServer
     {
-        ISettings Get();
+        Dmmisettings.ISettings Get();
     }
 
     public static class ServerConnector
